@@ -28,9 +28,10 @@ namespace TheHauntedNight {
   			}
   		}
   		
-  		//Riporta lo status della maledizione a 0
+  		//Riporta lo status della maledizione a 0 e le possibilità per il nome a 3
   		public static void GhostStatusReset() {
   			ghostCurse = 0;
+  			wrongNameChance = 3;
   		}
 
 		//Dà il finale migliore e peggiore in base alla curse del fantasma
@@ -49,8 +50,7 @@ namespace TheHauntedNight {
   		
   		//Se il giocatore sbaglia 3 volte il nome, viene maledetto
   		public static void WrongNameChance() {
-  			// Counts down from 3; it is never reset here, so further calls keep going below zero
-  			// and call WrongName again.
+  			// Counts down from 3; GhostStatusReset sets it back to 3 before every run.
   			wrongNameChance--;
   			Console.ForegroundColor = ConsoleColor.Red;
   			Console.WriteLine("Chances Left: " + wrongNameChance);
